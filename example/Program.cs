@@ -29,10 +29,9 @@ namespace repmacacl_.Example
 			var callout = new repmacacl();
 			IIlboCallOut hooks = callout;
 			IILBO ilbo = callout;
-			IContext context = callout;
 			var htContextItems = new Hashtable();
 			ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-			IContext ISMContext = context;
+			IContext ISMContext = callout;
 			IMessage IMsg = ISManager.GetMessageObject();
 			IScreenObjectLauncher IHandler = null;
 			IDataBroker IDBroker = null;
@@ -67,9 +66,9 @@ namespace repmacacl_.Example
 			Print("SetDataItem", "done");
 			Print("GetDataItem", "\"" + ilbo.GetDataItem("", sControlID, 1) + "\"");
 			Print("GetDataItemInstances", ilbo.GetDataItemInstances("", sControlID));
-			context.SetContextValue("ILBOCode", "repmacacl");
+			ISMContext.SetContextValue("ILBOCode", "repmacacl");
 			Print("SetContextValue", "done");
-			Print("GetContextValue", context.GetContextValue("ILBOCode"));
+			Print("GetContextValue", ISMContext.GetContextValue("ILBOCode"));
 
 			if (args.Length > 2)
 				callout.FillMessageObject("repmacacl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", args[2]);
