@@ -1255,13 +1255,13 @@ public void FillMessageObject(string sMethod, string sErrNumber, string sErrMess
 	try
 	{
 		Norvano.VW.RT.Web.Core.ISessionManager ISManager;
-		Norvano.VW.RT.Web.Core.IMessage IMessage;
+		Norvano.VW.RT.Web.Core.IMessage IMsg;
 
 		ISManager = (Norvano.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
 
-		IMessage = ISManager.GetMessageObject();
+		IMsg = ISManager.GetMessageObject();
 
-		IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+		IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 	}
 	catch(Exception)
 	{				
